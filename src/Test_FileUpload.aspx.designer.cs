@@ -1,0 +1,7 @@
+namespace ObteVel
+{
+    public partial class Test_FileUpload
+    {
+        protected global::System.Web.UI.WebControls.Label Label1;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObteVel
+{
+    public partial class captcha
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}
