@@ -1,0 +1,1 @@
+// The functions that the pages' code-behind registers as startup scripts.
