@@ -1,0 +1,182 @@
+using System.Diagnostics;
+using System.Net;
+using System.Net.Http.Headers;
+using System.Net.Sockets;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace ObteVel.Tests;
+
+/// <summary>Starts what run.sh starts (the stand-in, fastcgi-mono-server4 and nginx) and stops it after.</summary>
+public sealed class Site : IDisposable
+{
+    public const string Address = "http://localhost:8080/";
+    private readonly Process process;
+
+    public Site()
+    {
+        string root = AppContext.BaseDirectory;
+        while (!File.Exists(Path.Combine(root, "ObteVel.sln")))
+            root = Path.GetDirectoryName(root.TrimEnd('/'));
+        process = Process.Start(new ProcessStartInfo("bash", "run.sh") { WorkingDirectory = root, RedirectStandardOutput = true });
+        process.OutputDataReceived += (_, e) => Output.Add(e.Data);
+        process.BeginOutputReadLine();
+        using var client = new HttpClient { Timeout = TimeSpan.FromMinutes(2) };
+        for (int i = 0; ; i++)
+        {
+            try
+            {
+                using (new TcpClient("localhost", 8090))
+                if (client.GetAsync(Address + "Test_FileUpload.aspx").Result.StatusCode == HttpStatusCode.OK) return;
+            }
+            catch (Exception) when (i < 120) { }
+            Thread.Sleep(1000);
+        }
+    }
+
+    /// <summary>What the stand-in printed, a line a record.</summary>
+    public List<string> Output { get; } = new();
+
+    public void Dispose()
+    {
+        process.Kill(true);
+        process.WaitForExit();
+    }
+}
+
+[CollectionDefinition("site")]
+public class SiteCollection : ICollectionFixture<Site> { }
+
+/// <summary>A browser's session: keeps the session cookie and opens pages.</summary>
+public class Browser
+{
+    private readonly HttpClient client = new(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = true })
+    {
+        BaseAddress = new Uri(Site.Address), Timeout = TimeSpan.FromMinutes(2)
+    };
+
+    public Page Open(string url) => Read(client.GetAsync(url).Result);
+
+    public HttpResponseMessage Get(string url) => client.GetAsync(url).Result;
+
+    public Page Send(string url, HttpContent content) => Read(client.PostAsync(url, content).Result);
+
+    private Page Read(HttpResponseMessage response)
+    {
+        string html = response.Content.ReadAsStringAsync().Result;
+        Assert.True(response.IsSuccessStatusCode, html);
+        return new Page(this, response.RequestMessage.RequestUri, html);
+    }
+}
+
+/// <summary>A page as a browser holds it: its form fields, which it posts back.</summary>
+public class Page
+{
+    private readonly Browser browser;
+    public Uri Url { get; }
+    public string Html { get; }
+    private readonly List<KeyValuePair<string, string>> fields = new();
+
+    public Page(Browser browser, Uri url, string html)
+    {
+        this.browser = browser;
+        Url = url;
+        Html = html;
+        foreach (Match input in Regex.Matches(html, @"<input\b[^>]*>"))
+        {
+            string type = Attribute(input.Value, "type") ?? "text", name = Attribute(input.Value, "name");
+            if (name == null || Attribute(input.Value, "disabled") != null || type is "submit" or "button" or "file" or "image"
+                || (type is "checkbox" or "radio" && Attribute(input.Value, "checked") == null)) continue;
+            fields.Add(new(name, WebUtility.HtmlDecode(Attribute(input.Value, "value") ?? (type == "checkbox" ? "on" : ""))));
+        }
+        foreach (Match select in Regex.Matches(html, @"<select\b([^>]*)>(.*?)</select>", RegexOptions.Singleline))
+        {
+            if (Attribute(select.Groups[1].Value, "disabled") != null) continue;
+            var options = Regex.Matches(select.Groups[2].Value, @"<option\b[^>]*>").Select(o => o.Value).ToList();
+            string chosen = options.FirstOrDefault(o => Attribute(o, "selected") != null) ?? options.FirstOrDefault();
+            if (chosen != null && Attribute(chosen, "disabled") == null)
+                fields.Add(new(Attribute(select.Groups[1].Value, "name"), WebUtility.HtmlDecode(Attribute(chosen, "value"))));
+        }
+        foreach (Match area in Regex.Matches(html, @"<textarea\b([^>]*)>(.*?)</textarea>", RegexOptions.Singleline))
+            fields.Add(new(Attribute(area.Groups[1].Value, "name"), WebUtility.HtmlDecode(area.Groups[2].Value.TrimStart('\r', '\n'))));
+    }
+
+    private static string Attribute(string tag, string name)
+    {
+        Match m = Regex.Match(tag, @"\s" + name + @"(?:\s*=\s*(?:""([^""]*)""|'([^']*)'|([^\s>]+)))?", RegexOptions.IgnoreCase);
+        return !m.Success ? null : m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value;
+    }
+
+    /// <summary>The form field's full name for a control's ID (its name ends with it).</summary>
+    public string Name(string id)
+    {
+        Match m = Regex.Match(Html, @"name=""([^""]*\$)?" + Regex.Escape(id) + @"""");
+        Assert.True(m.Success, "no field " + id);
+        return (m.Groups[1].Value) + id;
+    }
+
+    /// <summary>Sets a field as the user would: types into it, picks an option, ticks or unticks a box.</summary>
+    public Page Set(string id, string value)
+    {
+        string name = Name(id);
+        fields.RemoveAll(f => f.Key == name);
+        if (value != null) fields.Add(new(name, value));
+        return this;
+    }
+
+    /// <summary>Posts the form back: for a control with auto-postback (its ID) or a button click (its text).</summary>
+    public Page Change(string id) => Post(new() { ["__EVENTTARGET"] = Name(id) });
+
+    public Page Click(string buttonText, params (string field, string name, byte[] content)[] files)
+    {
+        Match button = Regex.Matches(Html, @"<input\b[^>]*type=""submit""[^>]*>").FirstOrDefault(b => Attribute(b.Value, "value") == buttonText);
+        Assert.True(button != null, "no button " + buttonText);
+        return Post(new() { [Attribute(button.Value, "name")] = buttonText, ["__EVENTTARGET"] = "" }, files);
+    }
+
+    private Page Post(Dictionary<string, string> extra, params (string field, string name, byte[] content)[] files)
+    {
+        var values = fields.Where(f => !extra.ContainsKey(f.Key)).Concat(extra).ToList();
+        string action = WebUtility.HtmlDecode(Regex.Match(Html, @"<form\b[^>]*action=""([^""]*)""").Groups[1].Value);
+        Uri target = new Uri(Url, action);
+        if (!Html.Contains("multipart/form-data"))
+            return browser.Send(target.ToString(), new FormUrlEncodedContent(values));
+        var content = new MultipartFormDataContent();
+        foreach (var f in values) content.Add(new StringContent(f.Value), f.Key);
+        foreach (var (field, name, bytes) in files)
+        {
+            var file = new ByteArrayContent(bytes);
+            file.Headers.ContentType = new MediaTypeHeaderValue("application/octet-stream");
+            content.Add(file, Name(field), name);
+        }
+        return browser.Send(target.ToString(), content);
+    }
+
+    /// <summary>The text of the element whose id ends with the control's ID.</summary>
+    public string Text(string id)
+    {
+        Match m = Regex.Match(Html, @"<(\w+)[^>]*\bid=""(?:\w*_)?" + Regex.Escape(id) + @"""[^>]*>(.*?)</\1>", RegexOptions.Singleline);
+        Assert.True(m.Success, "no element " + id);
+        return WebUtility.HtmlDecode(m.Groups[2].Value);
+    }
+
+    public string Value(string id) => fields.FirstOrDefault(f => f.Key == Name(id)).Value;
+
+    public bool Disabled(string id) =>
+        Regex.IsMatch(Html, @"<(input|select)\b[^>]*\bname=""([^""]*\$)?" + Regex.Escape(id) + @"""[^>]*\bdisabled\b")
+        || Regex.IsMatch(Html, @"<(input|select)\b[^>]*\bdisabled\b[^>]*\bname=""([^""]*\$)?" + Regex.Escape(id) + @"""");
+
+    public List<string> Options(string id)
+    {
+        Match m = Regex.Match(Html, @"<select\b[^>]*name=""([^""]*\$)?" + Regex.Escape(id) + @"""[^>]*>(.*?)</select>", RegexOptions.Singleline);
+        Assert.True(m.Success, "no list " + id);
+        return Regex.Matches(m.Groups[2].Value, @"<option\b[^>]*>(.*?)</option>").Select(o => WebUtility.HtmlDecode(o.Groups[1].Value)).ToList();
+    }
+
+    public string Option(string id, string label)
+    {
+        Match m = Regex.Match(Html, @"<select\b[^>]*name=""([^""]*\$)?" + Regex.Escape(id) + @"""[^>]*>(.*?)</select>", RegexOptions.Singleline);
+        return Regex.Matches(m.Groups[2].Value, @"<option\b[^>]*value=""([^""]*)""[^>]*>(.*?)</option>")
+            .First(o => WebUtility.HtmlDecode(o.Groups[2].Value) == label).Groups[1].Value;
+    }
+}
