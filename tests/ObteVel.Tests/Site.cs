@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.Net;
 using System.Net.Http.Headers;
@@ -19,7 +20,7 @@ public sealed class Site : IDisposable
         while (!File.Exists(Path.Combine(root, "ObteVel.sln")))
             root = Path.GetDirectoryName(root.TrimEnd('/'));
         process = Process.Start(new ProcessStartInfo("bash", "run.sh") { WorkingDirectory = root, RedirectStandardOutput = true });
-        process.OutputDataReceived += (_, e) => Output.Add(e.Data);
+        process.OutputDataReceived += (_, e) => Output.Enqueue(e.Data);
         process.BeginOutputReadLine();
         using var client = new HttpClient { Timeout = TimeSpan.FromMinutes(2) };
         for (int i = 0; ; i++)
@@ -35,7 +36,7 @@ public sealed class Site : IDisposable
     }
 
     /// <summary>What the stand-in printed, a line a record.</summary>
-    public List<string> Output { get; } = new();
+    public ConcurrentQueue<string> Output { get; } = new();
 
     public void Dispose()
     {
