@@ -161,7 +161,13 @@ public class Page
         return WebUtility.HtmlDecode(m.Groups[2].Value);
     }
 
-    public string Value(string id) => fields.FirstOrDefault(f => f.Key == Name(id)).Value;
+    /// <summary>The value that an input shows, posted or not (a disabled one is not).</summary>
+    public string Shown(string id)
+    {
+        Match input = Regex.Match(Html, @"<input\b[^>]*\bname=""([^""]*\$)?" + Regex.Escape(id) + @"""[^>]*>");
+        Assert.True(input.Success, "no input " + id);
+        return WebUtility.HtmlDecode(Attribute(input.Value, "value") ?? "");
+    }
 
     public bool Disabled(string id) =>
         Regex.IsMatch(Html, @"<(input|select)\b[^>]*\bname=""([^""]*\$)?" + Regex.Escape(id) + @"""[^>]*\bdisabled\b")
