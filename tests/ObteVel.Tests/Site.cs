@@ -94,7 +94,7 @@ public class Page
         {
             if (Attribute(select.Groups[1].Value, "disabled") != null) continue;
             var options = Regex.Matches(select.Groups[2].Value, @"<option\b[^>]*>").Select(o => o.Value).ToList();
-            string chosen = options.FirstOrDefault(o => Attribute(o, "selected") != null) ?? options.FirstOrDefault();
+            string chosen = options.LastOrDefault(o => Attribute(o, "selected") != null) ?? options.FirstOrDefault();
             if (chosen != null && Attribute(chosen, "disabled") == null)
                 fields.Add(new(Attribute(select.Groups[1].Value, "name"), WebUtility.HtmlDecode(Attribute(chosen, "value"))));
         }
@@ -132,7 +132,8 @@ public class Page
     {
         Match button = Regex.Matches(Html, @"<input\b[^>]*type=""submit""[^>]*>").FirstOrDefault(b => Attribute(b.Value, "value") == buttonText);
         Assert.True(button != null, "no button " + buttonText);
-        return Post(new() { [Attribute(button.Value, "name")] = buttonText, ["__EVENTTARGET"] = "" }, files);
+        string name = Attribute(button.Value, "name");
+        return Post(name == null ? new() : new() { [name] = buttonText, ["__EVENTTARGET"] = "" }, files);
     }
 
     private Page Post(Dictionary<string, string> extra, params (string field, string name, byte[] content)[] files)
