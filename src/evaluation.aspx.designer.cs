@@ -2,11 +2,9 @@ namespace ObteVel
 {
     public partial class evaluation
     {
-        protected global::System.Web.UI.WebControls.HiddenField hfCaptcha;
-        protected global::System.Web.UI.WebControls.HiddenField hfGuid;
-        protected global::System.Web.UI.HtmlControls.HtmlImage imgcaptcha;
         protected global::System.Web.UI.HtmlControls.HtmlInputText txtDate;
         protected global::System.Web.UI.HtmlControls.HtmlInputText txtCase;
+        protected global::System.Web.UI.WebControls.HiddenField hfGuid;
         protected global::System.Web.UI.WebControls.DropDownList ddlIsOnTime;
         protected global::System.Web.UI.WebControls.DropDownList ddlIsWorkingCard;
         protected global::System.Web.UI.WebControls.DropDownList ddlIsWorkingClothes;
@@ -17,6 +15,8 @@ namespace ObteVel
         protected global::System.Web.UI.WebControls.DropDownList ddlIsLeaveContact;
         protected global::System.Web.UI.WebControls.DropDownList ddlServiceAttitude;
         protected global::System.Web.UI.WebControls.TextBox txtCustomerOpinion;
+        protected global::System.Web.UI.HtmlControls.HtmlImage imgcaptcha;
+        protected global::System.Web.UI.WebControls.HiddenField hfCaptcha;
         protected global::System.Web.UI.WebControls.Label lblError;
         protected global::System.Web.UI.WebControls.Label lblResult;
     }

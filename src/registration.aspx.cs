@@ -19,7 +19,7 @@ namespace ObteVel
         {
             UnobtrusiveValidationMode = System.Web.UI.UnobtrusiveValidationMode.None;
 
-            this.Page.ClientScript.RegisterStartupScript(this.GetType(), "Call", "registration_checkbox_checked()", true);
+            this.Page.ClientScript.RegisterStartupScript(this.GetType(), "Checkbox", "registration_checkbox_checked()", true);
 
             if (!IsPostBack)
             {
@@ -98,7 +98,6 @@ namespace ObteVel
 
         protected void txtPurchaseDate_TextChanged(object sender, EventArgs e)
         {
-            txtMobile.Value = "123";
             txtPurchaseDate_hidden.Value = txtPurchaseDate.Value;
         }
 

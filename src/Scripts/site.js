@@ -19,3 +19,41 @@ function hideProgressBar() { hide('progressBar'); }
 
 function application_show_result() { hide('errorPanel'); show('resultPanel'); }
 function application_show_error() { hide('resultPanel'); show('errorPanel'); }
+
+// The submit button (class "submit") is enabled only while the terms box is ticked.
+function tandc_checked() {
+    var box = document.getElementById('tandc'), submit = document.querySelector('.submit');
+    if (box && submit) submit.disabled = !box.checked;
+}
+
+// The text typed beside the captcha image must be the one in the hidden field hfCaptcha.
+function captcha_check() {
+    var typed = document.getElementById('captchaText'), expected = document.querySelector('[id$=hfCaptcha]');
+    if (typed.value.toLowerCase() == expected.value) return true;
+    alert('驗證碼不正確');
+    return false;
+}
+
+function registration_checkbox_checked() { tandc_checked(); }
+function registration_show_result() { hide('errorPanel'); show('resultPanel'); }
+function registration_show_error() { hide('resultPanel'); show('errorPanel'); }
+function registration_show_error_redirect() {
+    show('errorPanel');
+    show('errorRedirectPanel');
+    setTimeout(function () { location.href = location.pathname; }, 5000);
+}
+
+// Dates are written dd/mm/yyyy.
+function datepicker() {
+    var inputs = document.querySelectorAll('input.date');
+    for (var i = 0; i < inputs.length; i++) {
+        inputs[i].placeholder = 'dd/mm/yyyy';
+        inputs[i].pattern = '\\d{2}/\\d{2}/\\d{4}';
+    }
+}
+
+function request_tandc_checked() { tandc_checked(); }
+function request_show_result() { show('resultPanel'); }
+
+function evaluation_show_result() { hide('errorPanel'); show('resultPanel'); }
+function evaluation_show_error() { hide('resultPanel'); show('errorPanel'); }

@@ -162,6 +162,9 @@ public class Page
         return WebUtility.HtmlDecode(m.Groups[2].Value);
     }
 
+    /// <summary>The value that the form would post for the field.</summary>
+    public string Value(string id) => fields.FirstOrDefault(f => f.Key == Name(id)).Value;
+
     /// <summary>The value that an input shows, posted or not (a disabled one is not).</summary>
     public string Shown(string id)
     {
