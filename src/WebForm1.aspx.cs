@@ -267,7 +267,7 @@ namespace ObteVel
 
 
                 HttpPostedFile x_posted_file = fileAttachment2.PostedFile;
-                if (x_posted_file == null)
+                if (x_posted_file == null || x_posted_file.ContentLength == 0)
                 {
                     lblResult.Text = "Null";
                 }

@@ -56,6 +56,8 @@ public class Browser
         BaseAddress = new Uri(Site.Address), Timeout = TimeSpan.FromMinutes(2)
     };
 
+    public Browser() => client.DefaultRequestHeaders.UserAgent.ParseAdd("Mozilla/5.0 (X11; Linux x86_64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/120.0 Safari/537.36");
+
     public Page Open(string url) => Read(client.GetAsync(url).Result);
 
     public HttpResponseMessage Get(string url) => client.GetAsync(url).Result;
@@ -145,11 +147,17 @@ public class Page
             return browser.Send(target.ToString(), new FormUrlEncodedContent(values));
         var content = new MultipartFormDataContent();
         foreach (var f in values) content.Add(new StringContent(f.Value), f.Key);
-        foreach (var (field, name, bytes) in files)
+        // As a browser does, a file input with no file chosen is sent as an empty part with no file name.
+        var chosen = files.Select(f => (Name(f.field), f.name, f.content)).ToList();
+        foreach (Match input in Regex.Matches(Html, @"<input\b[^>]*type=""file""[^>]*>"))
+            if (chosen.All(f => f.Item1 != Attribute(input.Value, "name")))
+                chosen.Add((Attribute(input.Value, "name"), "", Array.Empty<byte>()));
+        foreach (var (field, name, bytes) in chosen)
         {
             var file = new ByteArrayContent(bytes);
             file.Headers.ContentType = new MediaTypeHeaderValue("application/octet-stream");
-            content.Add(file, Name(field), name);
+            file.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = $"\"{field}\"", FileName = $"\"{name}\"" };
+            content.Add(file);
         }
         return browser.Send(target.ToString(), content);
     }
