@@ -50,7 +50,7 @@ namespace ObteVel
                     txtCase.Value = "";
                     hfGuid.Value = "";
                     lblError.Text = "無此案件";
-                    this.Page.ClientScript.RegisterStartupScript(this.GetType(), "Call", "evaluation_show_error()", true);                  
+                    this.Page.ClientScript.RegisterStartupScript(this.GetType(), "Call", "evaluation_show_error();", true);                  
                 }
                 proxy.Close();
             }
@@ -80,7 +80,7 @@ namespace ObteVel
                 if (checkEvaluationResult == "evaluation_found") // alert if evaulation form exists
                 {
                     lblError.Text = "關於此案件之服務評估已存在，無需再次提交";
-                    ScriptManager.RegisterStartupScript(this, this.GetType(), "Call", "evaluation_show_error()", true);
+                    ScriptManager.RegisterStartupScript(this, this.GetType(), "Call", "evaluation_show_error();", true);
                 }
                 else
                 {
@@ -92,7 +92,7 @@ namespace ObteVel
             else              // alert if no case is found
             {
                 lblError.Text = "無此案件";
-                ScriptManager.RegisterStartupScript(this, this.GetType(), "Call", "evaluation_show_error()", true);
+                ScriptManager.RegisterStartupScript(this, this.GetType(), "Call", "evaluation_show_error();", true);
             }
         }
 

@@ -19,7 +19,7 @@ namespace ObteVel
         {
             UnobtrusiveValidationMode = System.Web.UI.UnobtrusiveValidationMode.None;
 
-            this.Page.ClientScript.RegisterStartupScript(this.GetType(), "Checkbox", "registration_checkbox_checked()", true);
+            this.Page.ClientScript.RegisterStartupScript(this.GetType(), "Checkbox", "registration_checkbox_checked();", true);
 
             if (!IsPostBack)
             {

@@ -84,7 +84,7 @@ public class CustomerServiceTests
         Page page = FillRegistration(new Browser(), NewNumber(), "SN" + NewNumber()).Set("txtAddress1", address).Set("txtPurchaseDate", purchaseDate).Click("Submit");
 
         Assert.Equal(message, page.Text("lblError"));
-        Assert.Contains("registration_show_error();", page.Html);
+        Assert.Contains("registration_checkbox_checked();registration_show_error();", page.Html);
         Assert.Contains("datepicker();", page.Html);
     }
 
@@ -110,6 +110,7 @@ public class CustomerServiceTests
     {
         Page page = new Browser().Open("evaluation.aspx?caseid=CAS-99999");
         Assert.Equal("無此案件", page.Text("lblError"));
+        Assert.Contains("evaluation_show_error();", page.Html);
         Assert.Equal("無此案件", page.Click("Submit").Text("lblError"));
 
         Request(new Browser(), "91234567");
@@ -117,6 +118,6 @@ public class CustomerServiceTests
         new Browser().Open("evaluation.aspx?caseid=" + caseNumber).Click("Submit");
         page = new Browser().Open("evaluation.aspx?caseid=" + caseNumber).Click("Submit");
         Assert.Equal("關於此案件之服務評估已存在，無需再次提交", page.Text("lblError"));
-        Assert.Contains("evaluation_show_error()", page.Html);
+        Assert.Contains("evaluation_show_error();", page.Html);
     }
 }
