@@ -31,6 +31,11 @@ public sealed class Site : IDisposable
                 if (client.GetAsync(Address + "Test_FileUpload.aspx").Result.StatusCode == HttpStatusCode.OK) return;
             }
             catch (Exception) when (i < 120) { }
+            if (i >= 120)
+            {
+                Dispose();
+                throw new TimeoutException("the site did not start");
+            }
             Thread.Sleep(1000);
         }
     }
