@@ -34,9 +34,8 @@ function captcha_check() {
     return false;
 }
 
-function registration_checkbox_checked() { tandc_checked(); }
-function registration_show_result() { hide('errorPanel'); show('resultPanel'); }
-function registration_show_error() { hide('resultPanel'); show('errorPanel'); }
+var registration_checkbox_checked = tandc_checked;
+var registration_show_result = application_show_result, registration_show_error = application_show_error;
 function registration_show_error_redirect() {
     show('errorPanel');
     show('errorRedirectPanel');
@@ -52,8 +51,7 @@ function datepicker() {
     }
 }
 
-function request_tandc_checked() { tandc_checked(); }
+var request_tandc_checked = tandc_checked;
 function request_show_result() { show('resultPanel'); }
 
-function evaluation_show_result() { hide('errorPanel'); show('resultPanel'); }
-function evaluation_show_error() { hide('resultPanel'); show('errorPanel'); }
+var evaluation_show_result = application_show_result, evaluation_show_error = application_show_error;

@@ -178,29 +178,29 @@ public class Page
     /// <summary>The value that the form would post for the field.</summary>
     public string Value(string id) => fields.FirstOrDefault(f => f.Key == Name(id)).Value;
 
+    /// <summary>The opening tag of the input or list whose name ends with the control's ID.</summary>
+    private string Tag(string id)
+    {
+        Match tag = Regex.Match(Html, @"<(input|select)\b[^>]*\bname=""([^""]*\$)?" + Regex.Escape(id) + @"""[^>]*>");
+        Assert.True(tag.Success, "no field " + id);
+        return tag.Value;
+    }
+
     /// <summary>The value that an input shows, posted or not (a disabled one is not).</summary>
-    public string Shown(string id)
+    public string Shown(string id) => WebUtility.HtmlDecode(Attribute(Tag(id), "value") ?? "");
+
+    public bool Disabled(string id) => Attribute(Tag(id), "disabled") != null;
+
+    /// <summary>The options of a list, as (value, label) pairs.</summary>
+    private List<(string value, string label)> Choices(string id)
     {
-        Match input = Regex.Match(Html, @"<input\b[^>]*\bname=""([^""]*\$)?" + Regex.Escape(id) + @"""[^>]*>");
-        Assert.True(input.Success, "no input " + id);
-        return WebUtility.HtmlDecode(Attribute(input.Value, "value") ?? "");
+        Match list = Regex.Match(Html, @"<select\b[^>]*name=""([^""]*\$)?" + Regex.Escape(id) + @"""[^>]*>(.*?)</select>", RegexOptions.Singleline);
+        Assert.True(list.Success, "no list " + id);
+        return Regex.Matches(list.Groups[2].Value, @"(<option\b[^>]*>)(.*?)</option>")
+            .Select(o => (WebUtility.HtmlDecode(Attribute(o.Groups[1].Value, "value")), WebUtility.HtmlDecode(o.Groups[2].Value))).ToList();
     }
 
-    public bool Disabled(string id) =>
-        Regex.IsMatch(Html, @"<(input|select)\b[^>]*\bname=""([^""]*\$)?" + Regex.Escape(id) + @"""[^>]*\bdisabled\b")
-        || Regex.IsMatch(Html, @"<(input|select)\b[^>]*\bdisabled\b[^>]*\bname=""([^""]*\$)?" + Regex.Escape(id) + @"""");
+    public List<string> Options(string id) => Choices(id).Select(c => c.label).ToList();
 
-    public List<string> Options(string id)
-    {
-        Match m = Regex.Match(Html, @"<select\b[^>]*name=""([^""]*\$)?" + Regex.Escape(id) + @"""[^>]*>(.*?)</select>", RegexOptions.Singleline);
-        Assert.True(m.Success, "no list " + id);
-        return Regex.Matches(m.Groups[2].Value, @"<option\b[^>]*>(.*?)</option>").Select(o => WebUtility.HtmlDecode(o.Groups[1].Value)).ToList();
-    }
-
-    public string Option(string id, string label)
-    {
-        Match m = Regex.Match(Html, @"<select\b[^>]*name=""([^""]*\$)?" + Regex.Escape(id) + @"""[^>]*>(.*?)</select>", RegexOptions.Singleline);
-        return Regex.Matches(m.Groups[2].Value, @"<option\b[^>]*value=""([^""]*)""[^>]*>(.*?)</option>")
-            .First(o => WebUtility.HtmlDecode(o.Groups[2].Value) == label).Groups[1].Value;
-    }
+    public string Option(string id, string label) => Choices(id).First(c => c.label == label).value;
 }
