@@ -576,9 +576,10 @@ namespace ObteVel.tc
 
                             if (uploadedFile != null && uploadedFile.ContentLength > 0)
                             {
-                                // The success text is followed by a list of each file's name and
+                                // The success text is replaced by a list of each file's name and
                                 // size. Names are HTML-encoded because they come from the client
                                 // and are written into a label.
+                                lblResult.Text = "";
                                 string result2 = "";
                                 for (int i = 0; i < uploadFiles.Count; i++)
                                 {

@@ -35,8 +35,7 @@ public class ApplicationTests
         Page page = FillTc(new Browser(), id)
             .Click("Submit", ("fileAttachment", "score.txt", new byte[] { 1, 2, 3 }), ("fileAttachment", "photo.jpg", new byte[20000]));
 
-        Assert.StartsWith("申請成功", page.Text("lblResult"));
-        Assert.Contains("score.txt 3 photo.jpg 20000", page.Text("lblResult"));
+        Assert.Equal("score.txt 3 photo.jpg 20000 ", page.Text("lblResult"));
         Assert.Contains("application_show_result();", page.Html);
         Assert.Contains(site.Output, l => l.EndsWith(LeadOf(id) + "/score.txt stored (3 bytes)"));
         Assert.Contains(site.Output, l => l.EndsWith(LeadOf(id) + "/photo.jpg stored (20000 bytes)"));
@@ -91,7 +90,7 @@ public class ApplicationTests
     public void TcDeclinesASecondApplicationWithTheSameIdCardNumber()
     {
         string id = NewIdCardNumber();
-        FillTc(new Browser(), id).Click("Submit");
+        Assert.Equal("申請成功</br>", FillTc(new Browser(), id).Click("Submit").Text("lblResult"));
         Page page = FillTc(new Browser(), id).Click("Submit");
 
         Assert.Equal("Application declined. You have applied this campaign already.", page.Text("lblError"));

@@ -9,7 +9,7 @@ public class EarlierApplicationTests
 
     public EarlierApplicationTests(Site site) => this.site = site;
 
-    /// <summary>The page with the trumpet competition, a group and a song chosen and its terms box ticked.</summary>
+    /// <summary>The page with the trumpet competition, a group and a song chosen, a day-first birthday and its terms box ticked.</summary>
     private static Page Fill(string url)
     {
         Page page = new Browser().Open(url);
@@ -18,7 +18,8 @@ public class EarlierApplicationTests
         page = page.Set("ddlGroup", page.Option("ddlGroup", "C 公開組")).Change("ddlGroup");
         page = page.Set("ddlMobileCountryCode", "100000000").Change("ddlMobileCountryCode");
         page = page.Set("cb_tandc", "on").Change("cb_tandc");
-        return page.Set("ddlSong3", page.Option("ddlSong3", "小號協奏曲 (胡梅爾)")).Set("txtMobile", "91234567").Set("txtEmail", "chan@example.com");
+        return page.Set("ddlSong3", page.Option("ddlSong3", "小號協奏曲 (胡梅爾)")).Set("txtMobile", "91234567").Set("txtEmail", "chan@example.com")
+            .Set("ddlDay", "15").Set("ddlMonth", "06").Set("txtYear", "1990");
     }
 
     [Fact]
