@@ -176,7 +176,11 @@ public class Page
     }
 
     /// <summary>The value that the form would post for the field.</summary>
-    public string Value(string id) => fields.FirstOrDefault(f => f.Key == Name(id)).Value;
+    public string Value(string id)
+    {
+        string name = Name(id);
+        return fields.FirstOrDefault(f => f.Key == name).Value;
+    }
 
     /// <summary>The opening tag of the input or list whose name ends with the control's ID.</summary>
     private string Tag(string id)
