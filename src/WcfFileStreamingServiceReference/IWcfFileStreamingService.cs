@@ -13,9 +13,9 @@ namespace ObteVel.WcfFileStreamingServiceReference {
         
         // CODEGEN: Generating message contract since the wrapper name (CrmUploadResponse) of message CrmUploadResponse does not match the default value (CrmUpload)
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IWcfFileStreamingService/CrmUpload", ReplyAction="http://tempuri.org/IWcfFileStreamingService/CrmUploadResponse")]
-        ObteVel.WcfFileStreamingServiceReference.UploadResponse CrmUpload(ObteVel.WcfFileStreamingServiceReference.CrmUploadRequest request);
+        ObteVel.WcfFileStreamingServiceReference.CrmUploadResponse CrmUpload(ObteVel.WcfFileStreamingServiceReference.CrmUploadRequest request);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IWcfFileStreamingService/CrmUpload", ReplyAction="http://tempuri.org/IWcfFileStreamingService/CrmUploadResponse")]
-        System.Threading.Tasks.Task<ObteVel.WcfFileStreamingServiceReference.UploadResponse> CrmUploadAsync(ObteVel.WcfFileStreamingServiceReference.CrmUploadRequest request);
+        System.Threading.Tasks.Task<ObteVel.WcfFileStreamingServiceReference.CrmUploadResponse> CrmUploadAsync(ObteVel.WcfFileStreamingServiceReference.CrmUploadRequest request);
     }
 }

@@ -67,6 +67,23 @@ namespace ObteVel.WcfFileStreamingServiceReference {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CrmUploadResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class CrmUploadResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public bool UploadSucceeded;
+        
+        public CrmUploadResponse() {
+        }
+        
+        public CrmUploadResponse(bool UploadSucceeded) {
+            this.UploadSucceeded = UploadSucceeded;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class WcfFileStreamingServiceClient : System.ServiceModel.ClientBase<ObteVel.WcfFileStreamingServiceReference.IWcfFileStreamingService>, ObteVel.WcfFileStreamingServiceReference.IWcfFileStreamingService {
         
         public WcfFileStreamingServiceClient() {
@@ -114,7 +131,7 @@ namespace ObteVel.WcfFileStreamingServiceReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ObteVel.WcfFileStreamingServiceReference.UploadResponse ObteVel.WcfFileStreamingServiceReference.IWcfFileStreamingService.CrmUpload(ObteVel.WcfFileStreamingServiceReference.CrmUploadRequest request) {
+        ObteVel.WcfFileStreamingServiceReference.CrmUploadResponse ObteVel.WcfFileStreamingServiceReference.IWcfFileStreamingService.CrmUpload(ObteVel.WcfFileStreamingServiceReference.CrmUploadRequest request) {
             return base.Channel.CrmUpload(request);
         }
         
@@ -123,16 +140,16 @@ namespace ObteVel.WcfFileStreamingServiceReference {
             inValue.CampaignLeadGuid = CampaignLeadGuid;
             inValue.FileName = FileName;
             inValue.binFile = binFile;
-            ObteVel.WcfFileStreamingServiceReference.UploadResponse retVal = ((ObteVel.WcfFileStreamingServiceReference.IWcfFileStreamingService)(this)).CrmUpload(inValue);
+            ObteVel.WcfFileStreamingServiceReference.CrmUploadResponse retVal = ((ObteVel.WcfFileStreamingServiceReference.IWcfFileStreamingService)(this)).CrmUpload(inValue);
             return retVal.UploadSucceeded;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<ObteVel.WcfFileStreamingServiceReference.UploadResponse> ObteVel.WcfFileStreamingServiceReference.IWcfFileStreamingService.CrmUploadAsync(ObteVel.WcfFileStreamingServiceReference.CrmUploadRequest request) {
+        System.Threading.Tasks.Task<ObteVel.WcfFileStreamingServiceReference.CrmUploadResponse> ObteVel.WcfFileStreamingServiceReference.IWcfFileStreamingService.CrmUploadAsync(ObteVel.WcfFileStreamingServiceReference.CrmUploadRequest request) {
             return base.Channel.CrmUploadAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ObteVel.WcfFileStreamingServiceReference.UploadResponse> CrmUploadAsync(System.Guid CampaignLeadGuid, string FileName, byte[] binFile) {
+        public System.Threading.Tasks.Task<ObteVel.WcfFileStreamingServiceReference.CrmUploadResponse> CrmUploadAsync(System.Guid CampaignLeadGuid, string FileName, byte[] binFile) {
             ObteVel.WcfFileStreamingServiceReference.CrmUploadRequest inValue = new ObteVel.WcfFileStreamingServiceReference.CrmUploadRequest();
             inValue.CampaignLeadGuid = CampaignLeadGuid;
             inValue.FileName = FileName;

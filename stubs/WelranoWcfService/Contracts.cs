@@ -30,7 +30,7 @@ namespace WelranoWcfServiceLibrary
     public interface IWcfFileStreamingService
     {
         [OperationContract] UploadResponse Upload(UploadRequest request);
-        [OperationContract] UploadResponse CrmUpload(CrmUploadRequest request);
+        [OperationContract] CrmUploadResponse CrmUpload(CrmUploadRequest request);
     }
 
     [DataContract] public class Campaign { [DataMember] public string Label; [DataMember] public string Value; }
@@ -60,6 +60,12 @@ namespace WelranoWcfServiceLibrary
 
     [MessageContract(WrapperName = "UploadResponse", WrapperNamespace = "http://tempuri.org/", IsWrapped = true)]
     public class UploadResponse
+    {
+        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 0)] public bool UploadSucceeded;
+    }
+
+    [MessageContract(WrapperName = "CrmUploadResponse", WrapperNamespace = "http://tempuri.org/", IsWrapped = true)]
+    public class CrmUploadResponse
     {
         [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 0)] public bool UploadSucceeded;
     }

@@ -193,14 +193,14 @@ namespace WelranoWcfServiceLibrary
             return new UploadResponse { UploadSucceeded = true };
         }
 
-        public UploadResponse CrmUpload(CrmUploadRequest request)
+        public CrmUploadResponse CrmUpload(CrmUploadRequest request)
         {
             if (Lead(request.CampaignLeadGuid.ToString()) == null)
             {
-                return new UploadResponse { UploadSucceeded = false };
+                return new CrmUploadResponse { UploadSucceeded = false };
             }
             Store(Path.Combine(uploadFolder, request.CampaignLeadGuid.ToString()), request.FileName, new MemoryStream(request.binFile ?? new byte[0]));
-            return new UploadResponse { UploadSucceeded = true };
+            return new CrmUploadResponse { UploadSucceeded = true };
         }
 
         private static void Store(string folder, string fileName, Stream content)
