@@ -23,7 +23,7 @@ namespace ObteVel
             {
                 Session["CaptchaImageText"] = "";
                 Session["CaptchaImageText"] = GenerateRandomCode();
-                hfCaptcha.Value = Session["CaptchaImageText"].ToString();
+                hfCaptcha.Value = "";
             }
 
             txtDate.Value = "";
@@ -59,6 +59,14 @@ namespace ObteVel
         protected void Submit_Evaluation(object sender, EventArgs e)
         {
             Thread.Sleep(1000);
+
+            // The captcha's text stays in the session; hfCaptcha brings back what the user typed.
+            if (hfCaptcha.Value != (string)Session["CaptchaImageText"])
+            {
+                lblError.Text = "驗證碼不正確";
+                ScriptManager.RegisterStartupScript(this, this.GetType(), "Call", "evaluation_show_error();", true);
+                return;
+            }
 
             if (hfGuid.Value != "")
             {
@@ -106,7 +114,7 @@ namespace ObteVel
         {
             Session["CaptchaImageText"] = "";
             Session["CaptchaImageText"] = GenerateRandomCode();
-            hfCaptcha.Value = Session["CaptchaImageText"].ToString();
+            hfCaptcha.Value = "";
             imgcaptcha.Src = "~/captcha.aspx?refresh={0}" + Guid.NewGuid();
         }
 

@@ -31,7 +31,7 @@ namespace ObteVel
 
                 Session["CaptchaImageText"] = "";
                 Session["CaptchaImageText"] = GenerateRandomCode();
-                hfCaptcha.Value = Session["CaptchaImageText"].ToString();
+                hfCaptcha.Value = "";
             }
         }
 
@@ -104,6 +104,14 @@ namespace ObteVel
         protected void Submit_Registration(object sender, EventArgs e)
         {
             Thread.Sleep(1000);
+
+            // The captcha's text stays in the session; hfCaptcha brings back what the user typed.
+            if (hfCaptcha.Value != (string)Session["CaptchaImageText"])
+            {
+                lblError.Text = "驗證碼不正確";
+                ScriptManager.RegisterStartupScript(this, this.GetType(), "Call", "registration_show_error();", true);
+                return;
+            }
             string guid = hfOwner.Value;
             string cusName = txtCustomer.Value;
             string cusMobile = txtMobile.Value;
@@ -196,7 +204,7 @@ namespace ObteVel
         {
             Session["CaptchaImageText"] = "";
             Session["CaptchaImageText"] = GenerateRandomCode();
-            hfCaptcha.Value = Session["CaptchaImageText"].ToString();
+            hfCaptcha.Value = "";
             imgcaptcha.Src = "~/captcha.aspx?refresh={0}" + Guid.NewGuid();
             ScriptManager.RegisterStartupScript(this, this.GetType(), "Call", "request_tandc_checked();", true);
         }

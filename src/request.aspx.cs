@@ -22,7 +22,7 @@ namespace ObteVel
             {
                 Session["CaptchaImageText"] = "";
                 Session["CaptchaImageText"] = GenerateRandomCode();
-                hfCaptcha.Value = Session["CaptchaImageText"].ToString();
+                hfCaptcha.Value = "";
             }
         }
 
@@ -30,7 +30,7 @@ namespace ObteVel
         {
             Session["CaptchaImageText"] = "";
             Session["CaptchaImageText"] = GenerateRandomCode();
-            hfCaptcha.Value = Session["CaptchaImageText"].ToString();
+            hfCaptcha.Value = "";
             imgcaptcha.Src = "~/captcha.aspx?refresh={0}" + Guid.NewGuid();
             ScriptManager.RegisterStartupScript(this, this.GetType(), "Call", "request_tandc_checked();", true);
         }
@@ -55,6 +55,14 @@ namespace ObteVel
         protected void Submit_Request(object sender, EventArgs e)
         {
             Thread.Sleep(1000);
+
+            // The captcha's text stays in the session; hfCaptcha brings back what the user typed.
+            if (hfCaptcha.Value != (string)Session["CaptchaImageText"])
+            {
+                lblResult.Text = "驗證碼不正確";
+                ScriptManager.RegisterStartupScript(this, this.GetType(), "result", "request_show_result();", true);
+                return;
+            }
 
             string subject = ddlSubject.SelectedValue;
             string customerName = txtCustomerName.Value;

@@ -26,12 +26,10 @@ function tandc_checked() {
     if (box && submit) submit.disabled = !box.checked;
 }
 
-// The text typed beside the captcha image must be the one in the hidden field hfCaptcha.
+// The text typed beside the captcha image goes in the hidden field hfCaptcha, which the server checks.
 function captcha_check() {
-    var typed = document.getElementById('captchaText'), expected = document.querySelector('[id$=hfCaptcha]');
-    if (typed.value.toLowerCase() == expected.value) return true;
-    alert('驗證碼不正確');
-    return false;
+    document.querySelector('[id$=hfCaptcha]').value = document.getElementById('captchaText').value.toLowerCase();
+    return true;
 }
 
 var registration_checkbox_checked = tandc_checked;

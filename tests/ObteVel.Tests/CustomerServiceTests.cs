@@ -19,16 +19,16 @@ public class CustomerServiceTests
     }
 
     private static Page Request(Browser browser, string mobile) =>
-        browser.Open("request.aspx").Set("txtCustomerName", "張家明").Set("txtMobile", mobile).Set("txtProduct", "冷氣機").Click("Submit");
+        browser.Open("request.aspx").Set("txtCustomerName", "張家明").Set("txtMobile", mobile).Set("txtProduct", "冷氣機").SubmitWithCaptcha();
 
     private string NewCaseFor(string mobile) => site.Output.Last(l => l.StartsWith("case ") && l.EndsWith(mobile)).Split(' ')[1];
 
     [Fact]
-    public void CaptchaImageIsDrawnForTheSessionsText()
+    public void CaptchaImageIsDrawnForTheSessionsTextWhichOnlyTheServerChecks()
     {
         var browser = new Browser();
         Page page = browser.Open("request.aspx");
-        Assert.Matches("^[a-z0-9]{6}$", page.Value("hfCaptcha"));
+        Assert.Equal("", page.Value("hfCaptcha"));
         Assert.Contains("captcha.aspx", page.Html);
 
         HttpResponseMessage image = browser.Get("captcha.aspx");
@@ -36,16 +36,21 @@ public class CustomerServiceTests
         Assert.Equal(new byte[] { 0xFF, 0xD8 }, image.Content.ReadAsByteArrayAsync().Result[..2]);
         Assert.Equal("text/html", new Browser().Get("captcha.aspx").Content.Headers.ContentType.MediaType);
 
-        string before = page.Value("hfCaptcha");
+        string before = page.Captcha();
         page = page.Click("Refresh");
-        Assert.NotEqual(before, page.Value("hfCaptcha"));
+        Assert.NotEqual(before, page.Captcha());
+
+        int cases = site.Output.Count(l => l.StartsWith("case ") && l.EndsWith("91234567"));
+        page = page.Set("txtCustomerName", "陳大文").Set("txtMobile", "91234567").Set("hfCaptcha", "wrong!").Click("Submit");
+        Assert.Equal("驗證碼不正確", page.Text("lblResult"));
+        Assert.Equal(cases, site.Output.Count(l => l.StartsWith("case ") && l.EndsWith("91234567")));
     }
 
     [Fact]
     public void RegisteredCustomerAsksForServiceAndRatesIt()
     {
         string mobile = NewNumber(), serialNo = "SN" + NewNumber();
-        Page page = FillRegistration(new Browser(), mobile, serialNo).Click("Submit");
+        Page page = FillRegistration(new Browser(), mobile, serialNo).SubmitWithCaptcha();
         Assert.Equal("多謝您提交的保養登記，我們會盡快處理您的申請", page.Text("lblResult"));
         Assert.Equal("01/06/2016", page.Value("txtPurchaseDate_hidden"));
         Assert.Contains(site.Output, l => l == $"registration of {serialNo} for 張家明, {mobile}");
@@ -57,7 +62,7 @@ public class CustomerServiceTests
         string caseNumber = NewCaseFor(mobile);
         page = new Browser().Open("evaluation.aspx?caseid=" + caseNumber);
         Assert.Equal((DateTime.Now.ToString("dd/MM/yyyy"), caseNumber), (page.Value("txtDate"), page.Value("txtCase")));
-        page = page.Set("ddlServiceAttitude", "滿意").Set("txtCustomerOpinion", "很好").Click("Submit");
+        page = page.Set("ddlServiceAttitude", "滿意").Set("txtCustomerOpinion", "很好").SubmitWithCaptcha();
         Assert.Equal("多謝您的保貴意見", page.Text("lblResult"));
         Assert.Contains("evaluation_show_result();", page.Html);
     }
@@ -81,7 +86,7 @@ public class CustomerServiceTests
     [InlineData("沙田", "01/06/2099", "05. 請輸入正確購買日期")]
     public void RegistrationErrorsShowTheirMessage(string address, string purchaseDate, string message)
     {
-        Page page = FillRegistration(new Browser(), NewNumber(), "SN" + NewNumber()).Set("txtAddress1", address).Set("txtPurchaseDate", purchaseDate).Click("Submit");
+        Page page = FillRegistration(new Browser(), NewNumber(), "SN" + NewNumber()).Set("txtAddress1", address).Set("txtPurchaseDate", purchaseDate).SubmitWithCaptcha();
 
         Assert.Equal(message, page.Text("lblError"));
         Assert.Contains("registration_checkbox_checked();registration_show_error();", page.Html);
@@ -92,8 +97,8 @@ public class CustomerServiceTests
     public void ASerialNumberIsRegisteredOnce()
     {
         string serialNo = "SN" + NewNumber();
-        FillRegistration(new Browser(), NewNumber(), serialNo).Click("Submit");
-        Page page = FillRegistration(new Browser(), NewNumber(), serialNo).Click("Submit");
+        FillRegistration(new Browser(), NewNumber(), serialNo).SubmitWithCaptcha();
+        Page page = FillRegistration(new Browser(), NewNumber(), serialNo).SubmitWithCaptcha();
 
         Assert.Equal("02. 該產品已經進行登記，不用重複登記", page.Text("lblError"));
         Assert.Contains("registration_show_error_redirect();", page.Html);
@@ -111,12 +116,12 @@ public class CustomerServiceTests
         Page page = new Browser().Open("evaluation.aspx?caseid=CAS-99999");
         Assert.Equal("無此案件", page.Text("lblError"));
         Assert.Contains("evaluation_show_error();", page.Html);
-        Assert.Equal("無此案件", page.Click("Submit").Text("lblError"));
+        Assert.Equal("無此案件", page.SubmitWithCaptcha().Text("lblError"));
 
         Request(new Browser(), "91234567");
         string caseNumber = NewCaseFor("91234567");
-        new Browser().Open("evaluation.aspx?caseid=" + caseNumber).Click("Submit");
-        page = new Browser().Open("evaluation.aspx?caseid=" + caseNumber).Click("Submit");
+        new Browser().Open("evaluation.aspx?caseid=" + caseNumber).SubmitWithCaptcha();
+        page = new Browser().Open("evaluation.aspx?caseid=" + caseNumber).SubmitWithCaptcha();
         Assert.Equal("關於此案件之服務評估已存在，無需再次提交", page.Text("lblError"));
         Assert.Contains("evaluation_show_error();", page.Html);
     }

@@ -167,6 +167,32 @@ public class Page
         return browser.Send(target.ToString(), content);
     }
 
+    /// <summary>The session's captcha image read as a user reads it, here by tesseract.</summary>
+    public string Captcha()
+    {
+        string image = Path.GetTempFileName();
+        File.WriteAllBytes(image, browser.Get("/captcha.aspx").Content.ReadAsByteArrayAsync().Result);
+        using var ocr = Process.Start(new ProcessStartInfo("tesseract", image + " stdout --psm 7 -c tessedit_char_whitelist=abcdefghijklmnopqrstuvwxyz0123456789")
+            { RedirectStandardOutput = true, RedirectStandardError = true });
+        string text = ocr.StandardOutput.ReadToEnd().Trim();
+        ocr.WaitForExit();
+        File.Delete(image);
+        return text;
+    }
+
+    /// <summary>Clicks Submit with the captcha typed in, as site.js's captcha_check posts it; on a misreading the form, as it
+    /// was before, draws a new captcha and is sent again.</summary>
+    public Page SubmitWithCaptcha()
+    {
+        Page page = this;
+        for (int tries = 1; ; tries++)
+        {
+            Page result = page.Set("hfCaptcha", page.Captcha()).Click("Submit");
+            if (!result.Html.Contains("驗證碼不正確") || tries == 10) return result;
+            page = page.Click("Refresh");
+        }
+    }
+
     /// <summary>The text of the element whose id ends with the control's ID.</summary>
     public string Text(string id)
     {
