@@ -31,6 +31,7 @@ namespace ObteVel
                     lblResult.Text = campaignLeadList[0].Campaign;
                     lblResult.Visible = true;
                 }
+                proxy.Close();
             }
             else if (regId != null)
             {
@@ -50,6 +51,7 @@ namespace ObteVel
                     errorContainer.Visible = true;
                     paymentContainer.Visible = false;
                 }
+                proxy.Close();
             }
             else
             {
@@ -61,6 +63,7 @@ namespace ObteVel
         {
             WelranoWcfServiceClient proxy = new WelranoWcfServiceClient();
             proxy.PayCampaignLead(lblGuid.Text);
+            proxy.Close();
             Response.Redirect("/qr.html");
         }
 

@@ -209,6 +209,7 @@ namespace ObteVel.sc
                 //Upload
                 Result = client.CrmUpload(campaignLeadGuid, file.FileName, buffer);
             }
+            client.Close();
 
             return Result;
         }
