@@ -15,15 +15,14 @@ namespace ObteVel
         protected void Page_Load(object sender, EventArgs e)
         {
             UnobtrusiveValidationMode = System.Web.UI.UnobtrusiveValidationMode.None;
-            // Hidden on every request; a handler later in the same request has to show it again,
-            // or the terms block disappears after any postback that doesn't reload the terms.
-            preTandC.Visible = false;
             ScriptManager.RegisterStartupScript(this, this.GetType(), "multiFile", "multiFile();", true);
 
             // Only on the first request; later postbacks keep these states from view state, so the
-            // submit button stays disabled until the terms box is checked.
+            // submit button stays disabled until the terms box is checked, and the terms block
+            // stays as the campaign, group and check box handlers last left it.
             if (!IsPostBack)
             {
+                preTandC.Visible = false;
                 //disable request button
                 btnSubmit.Enabled = false;
                 // The country code inputs start locked and are opened only when "Other" is chosen
@@ -35,11 +34,20 @@ namespace ObteVel
         }
 
         /// <summary>
-        /// Reloads the campaign list for the chosen type. The group and song lists are left as they
-        /// were, so they can still hold entries from the earlier campaign.
+        /// Reloads the campaign list for the chosen type. The group and song lists go back to their
+        /// prompt, so they hold no entries from the earlier campaign.
         /// </summary>
         protected void ddlCampaignType_SelectedIndexChange(object sender, EventArgs e)
         {
+            ddlGroup.Items.Clear();
+            ddlGroup.Items.Insert(0, new ListItem("--- 請選擇 ---", "-1"));
+            ddlSong1.Items.Clear();
+            ddlSong1.Items.Insert(0, new ListItem("--- 請選擇 ---", "-1"));
+            ddlSong2.Items.Clear();
+            ddlSong2.Items.Insert(0, new ListItem("--- 請選擇 ---", "-1"));
+            ddlSong3.Items.Clear();
+            ddlSong3.Items.Insert(0, new ListItem("--- 請選擇 ---", "-1"));
+
             ServiceReference.WelranoWcfServiceClient wcf_client = new ServiceReference.WelranoWcfServiceClient();
             var source = wcf_client.GetCampaignList(ddlCampaignType.SelectedValue).ToList();
 
@@ -220,13 +228,14 @@ namespace ObteVel
         {
             // field validation
             //Action:  Email
-            bool _isError = false;
+            bool _isError = !Page.IsValid;
+            lblError.Text = "";
             // An empty email skips the format check, so whether it is required depends on
             // rfv_txtEmail.
             if (txtEmail.Value != "")
             {
                 string x_email = txtEmail.Value.ToString();
-                System.Text.RegularExpressions.Regex regEx = new System.Text.RegularExpressions.Regex(@"^[\w!#$%&'*+\-/=?\^_`{|}~]+(\.[\w!#$%&'*+\-/=?\^_`{|}~]+)*@((([\-\w]+\.)+[a-zA-Z]{2,4})|(([0-9]{1,3}\.){3}[0-9]{1,3}))$");
+                System.Text.RegularExpressions.Regex regEx = new System.Text.RegularExpressions.Regex(@"^[\w!#$%&'*+\-/=?\^_`{|}~]+(\.[\w!#$%&'*+\-/=?\^_`{|}~]+)*@((([\-\w]+\.)+[a-zA-Z]{2,})|(([0-9]{1,3}\.){3}[0-9]{1,3}))$");
                 System.Text.RegularExpressions.Match m = regEx.Match(x_email);
                 if (!m.Success)
                 {

@@ -16,11 +16,11 @@ namespace ObteVel
             Session["NumberOfFiles"] = 0;
             UnobtrusiveValidationMode = System.Web.UI.UnobtrusiveValidationMode.None;
 
-            preTandC.Visible = false;
             System.Web.UI.ScriptManager.RegisterStartupScript(this, this.GetType(), "multiFile", "multiFile();", true);
 
             if (!IsPostBack)
             {
+                preTandC.Visible = false;
                 btnSubmit.Enabled = false;
                 txtCountryCode.Disabled = true;
                 txtMobileCountryCode.Disabled = true;
@@ -118,6 +118,15 @@ namespace ObteVel
 
         protected void ddlCampaignType_SelectedIndexChange(object sender, EventArgs e)
         {
+            ddlGroup.Items.Clear();
+            ddlGroup.Items.Insert(0, new ListItem("--- 請選擇 ---", "-1"));
+            ddlSong1.Items.Clear();
+            ddlSong1.Items.Insert(0, new ListItem("--- 請選擇 ---", "-1"));
+            ddlSong2.Items.Clear();
+            ddlSong2.Items.Insert(0, new ListItem("--- 請選擇 ---", "-1"));
+            ddlSong3.Items.Clear();
+            ddlSong3.Items.Insert(0, new ListItem("--- 請選擇 ---", "-1"));
+
             WelranoWcfServiceClient proxy = new WelranoWcfServiceClient();
             string selectedValue = ddlCampaignType.SelectedValue;
             var CampaignList = proxy.GetCampaignList(selectedValue).ToList();
@@ -257,7 +266,7 @@ namespace ObteVel
 
         protected void Submit_Application(object sender, EventArgs e)
         {
-            bool isError = false;//Check for Server Validation
+            bool isError = !Page.IsValid;//Check for Server Validation
 
             if (isError)
             {
@@ -330,9 +339,11 @@ namespace ObteVel
                     if (!success) break;
                     totalReadBytes += readBytes;
                 }
+                proxy.Close();
             }
             catch (FaultException ex)
             {
+                proxy.Abort();
                 lblResult.Text += System.Web.HttpUtility.HtmlEncode(ex.ToString());
                 return false;
             }
@@ -340,7 +351,7 @@ namespace ObteVel
             {
                 inStream.Close();
             }
-            return true;
+            return totalReadBytes == actualFileSize;
         }
 
         protected bool UploadFile(System.Web.HttpPostedFile file)
@@ -351,6 +362,7 @@ namespace ObteVel
             {
                 upload = proxy.Upload(file.FileName, uploadStream);
             }
+            proxy.Close();
             return upload;
         }
 

@@ -414,30 +414,31 @@ namespace ObteVel.tc
         /// </summary>
         protected void Submit_Application(object sender, EventArgs e)
         {
-            bool error = false;
+            bool error = !Page.IsValid;
             string campaignLeadGuid = string.Empty;
+            lblError.Text = "";
 
-            // The MailAddress constructor throws FormatException on an empty or malformed address,
-            // so an empty email field is also reported here. The regex check below then adds a
-            // stricter pattern on top.
+            // The MailAddress constructor throws ArgumentException on an empty address and
+            // FormatException on a malformed one, so an empty email field is also reported here.
+            // The regex check below then adds a stricter pattern on top.
             try
             {
                 MailAddress m = new MailAddress(txtEmail.Value);
             }
-            catch (FormatException)
+            catch (Exception ex) when (ex is FormatException || ex is ArgumentException)
             {
                 lblError.Text = ("Incorrect email address format.<br/>");
                 error = true;
             }
 
-            // This second check asks for a dotted domain ending in 2 to 4 letters, or a dotted
+            // This second check asks for a dotted domain ending in 2 or more letters, or a dotted
             // four-part numeric host. An address MailAddress accepts, such as one whose domain
-            // ending is longer than 4 letters, can still fail here. Both checks write the same
-            // message, so it appears once.
+            // has no dot, can still fail here. Both checks write the same message, so it appears
+            // once.
             if (txtEmail.Value != "")
             {
                 //Define the regular expression pattern, where "^" is 'starts with', "$" is 'ends with'
-                string strReg = @"^[\w!#$%&'*+\-/=?\^_`{|}~]+(\.[\w!#$%&'*+\-/=?\^_`{|}~]+)*@((([\-\w]+\.)+[a-zA-Z]{2,4})|(([0-9]{1,3}\.){3}[0-9]{1,3}))$";
+                string strReg = @"^[\w!#$%&'*+\-/=?\^_`{|}~]+(\.[\w!#$%&'*+\-/=?\^_`{|}~]+)*@((([\-\w]+\.)+[a-zA-Z]{2,})|(([0-9]{1,3}\.){3}[0-9]{1,3}))$";
                 string strEmail = txtEmail.Value;
                 System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(strReg);
                 //If e-mail Address is invalid show a message
@@ -685,9 +686,11 @@ namespace ObteVel.tc
                     }
                     startPosition += length;
                 }
+                client.Close();
             }
             catch (FaultException exc)
             {
+                client.Abort();
                 lblResult.Text+=exc.ToString() ;
                 return false;
             }
@@ -695,7 +698,7 @@ namespace ObteVel.tc
             {
                 fileInputStream.Close();
             }
-            return true;
+            return startPosition == actualFileSize;
         }
 
 
@@ -720,6 +723,7 @@ namespace ObteVel.tc
 
                 result = client.CrmUpload(campaignLeadGuid, file.FileName, data);
             }
+            client.Close();
 
             return result;
         }

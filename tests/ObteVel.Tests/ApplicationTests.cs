@@ -12,7 +12,7 @@ public class ApplicationTests
 
     public static string NewIdCardNumber() => "A" + Guid.NewGuid().ToString("N")[..7];
 
-    /// <summary>tc/application.aspx filled in for the trumpet competition, its first group and song, up to Submit.</summary>
+    /// <summary>tc/application.aspx with its required fields filled in for the trumpet competition, its first group and song, up to Submit.</summary>
     public static Page FillTc(Browser browser, string idCardNumber)
     {
         Page page = browser.Open("tc/application.aspx");
@@ -22,7 +22,10 @@ public class ApplicationTests
         return page.Set("ddlSong1", page.Option("ddlSong1", "歡樂頌"))
             .Set("txtChineseName", "陳小文").Set("txtEnglishName", "Chan Siu Man").Set("ddlGender", "M")
             .Set("ddlDay", "05").Set("ddlMonth", "03").Set("txtYear", "2008").Set("txtAge", "8")
-            .Set("txtIdCardNumber", idCardNumber).Set("txtEmail", "siuman@example.com");
+            .Set("txtIdCardNumber", idCardNumber).Set("txtEmail", "siuman@example.com").Set("ddlOccupation", "Student").Set("ddlMobileCountryCode", "100000000")
+            .Set("txtMobile", "91234567").Set("txtCountry", "中國").Set("txtProvince", "香港").Set("txtCity", "香港").Set("txtStreet1", "彌敦道 1 號")
+            .Set("txtStreet2", "2 樓").Set("txtStreet3", "A 室").Set("txtNameOfPassedMusicInstrument", "小號").Set("txtQualificationGrade", "5")
+            .Set("ddlBecameWelranoMember", "No").Set("ddlPerformanceFormat", "Solo").Set("txtRepertoire", "歡樂頌").Set("txtNoOfPerformers", "1").Set("txtPerformanceDuration", "5");
     }
 
     private string LeadOf(string idCardNumber) =>
@@ -75,13 +78,25 @@ public class ApplicationTests
         Assert.True(page.Disabled("ddlCampaign"));
     }
 
-    [Fact]
-    public void TcRejectsAMalformedEmailAndAnImpossibleBirthday()
+    [Theory]
+    [InlineData("siuman@example", "31", "Incorrect email address format.<br/>Incorrect birthday format.")]
+    [InlineData("", "05", "Incorrect email address format.<br/>")]
+    public void TcRejectsAMalformedOrEmptyEmailAndAnImpossibleBirthday(string email, string day, string message)
     {
         string id = NewIdCardNumber();
-        Page page = FillTc(new Browser(), id).Set("txtEmail", "siuman@example").Set("ddlDay", "31").Set("ddlMonth", "02").Click("Submit");
+        Page page = FillTc(new Browser(), id).Set("txtEmail", email).Set("ddlDay", day).Set("ddlMonth", "02").Click("Submit");
 
-        Assert.Equal("Incorrect email address format.<br/>Incorrect birthday format.", page.Text("lblError"));
+        Assert.Equal(message, page.Text("lblError"));
+        Assert.Contains("application_show_error();", page.Html);
+        Assert.DoesNotContain(site.Output, l => l.Contains(id));
+    }
+
+    [Fact]
+    public void TcSendsNothingWhileARequiredFieldIsEmpty()
+    {
+        string id = NewIdCardNumber();
+        Page page = FillTc(new Browser(), id).Set("txtCity", "").Click("Submit");
+
         Assert.Contains("application_show_error();", page.Html);
         Assert.DoesNotContain(site.Output, l => l.Contains(id));
     }

@@ -9,7 +9,7 @@ public class EarlierApplicationTests
 
     public EarlierApplicationTests(Site site) => this.site = site;
 
-    /// <summary>The page with the trumpet competition, a group and a song chosen, a day-first birthday and its terms box ticked.</summary>
+    /// <summary>The page with its required fields filled, the trumpet competition, a group and a song chosen, a day-first birthday and its terms box ticked.</summary>
     private static Page Fill(string url)
     {
         Page page = new Browser().Open(url);
@@ -19,7 +19,9 @@ public class EarlierApplicationTests
         page = page.Set("ddlMobileCountryCode", "100000000").Change("ddlMobileCountryCode");
         page = page.Set("cb_tandc", "on").Change("cb_tandc");
         return page.Set("ddlSong3", page.Option("ddlSong3", "小號協奏曲 (胡梅爾)")).Set("txtMobile", "91234567").Set("txtEmail", "chan@example.com")
-            .Set("ddlDay", "15").Set("ddlMonth", "06").Set("txtYear", "1990");
+            .Set("ddlDay", "15").Set("ddlMonth", "06").Set("txtYear", "1990").Set("txtChineseName", "陳大文").Set("txtEnglishName", "Chan Tai Man")
+            .Set("ddlGender", "M").Set("txtAge", "36").Set("ddlOccupation", "Other").Set("txtCountry", "中國").Set("txtProvince", "香港").Set("txtCity", "香港")
+            .Set("txtStreet1", "彌敦道 1 號").Set("txtStreet2", "2 樓").Set("txtStreet3", "A 室").Set("ddlBecameWelranoMember", "No").Set("ddlPerformaceFormat", "Solo");
     }
 
     [Fact]
@@ -37,15 +39,24 @@ public class EarlierApplicationTests
         Assert.Equal("Null", Fill("WebForm1.aspx").Click("Submit").Text("lblResult"));
     }
 
-    [Fact]
-    public void WebForm1CampaignChainFillsThreeSongListsAndKeepsTheTerms()
+    [Theory]
+    [InlineData("WebForm1.aspx")]
+    [InlineData("test111.aspx")]
+    public void CampaignChainFillsThreeSongListsKeepsTheTermsAndClearsTheListsBelowANewType(string url)
     {
-        Page page = Fill("WebForm1.aspx");
+        Page page = Fill(url);
 
         Assert.Contains("參賽者須於比賽前繳交報名費", page.Text("lbl_tandc"));
         Assert.Equal(new[] { "--- 請選擇 ---", "小號協奏曲 (胡梅爾)" }, page.Options("ddlSong1"));
         Assert.Equal(new[] { "--- 請選擇 ---" }, page.Options("ddlSong4"));
         Assert.Equal("852", page.Shown("txtMobileCountryCode"));
+
+        page = page.Set("ddlFaxCountryCode", "100000001").Change("ddlFaxCountryCode");
+        Assert.Contains("參賽者須於比賽前繳交報名費", page.Text("lbl_tandc"));
+
+        page = page.Set("ddlCampaignType", "100000001").Change("ddlCampaignType");
+        Assert.Equal(new[] { "--- 請選擇 ---" }, page.Options("ddlGroup"));
+        Assert.Equal(new[] { "--- 請選擇 ---" }, page.Options("ddlSong1"));
     }
 
     [Theory]
@@ -68,8 +79,11 @@ public class EarlierApplicationTests
         string validator(Page page) => System.Text.RegularExpressions.Regex.Match(page.Html, "<span[^>]*>" + message).Value;
 
         Assert.Contains("visibility:hidden", validator(Fill("WebForm1.aspx").Click("Submit")));
-        Assert.DoesNotContain("visibility:hidden", validator(Fill("WebForm1.aspx").Set("txtMobile", "").Click("Submit")));
-        Assert.DoesNotContain("visibility:hidden", validator(Fill("WebForm1.aspx").Set("ddlMobileCountryCode", "-1").Click("Submit")));
+        foreach (Page refused in new[] { Fill("WebForm1.aspx").Set("txtMobile", "").Click("Submit"), Fill("WebForm1.aspx").Set("ddlMobileCountryCode", "-1").Click("Submit") })
+        {
+            Assert.DoesNotContain("visibility:hidden", validator(refused));
+            Assert.Contains("application_show_error();", refused.Html);
+        }
     }
 
     [Fact]
@@ -90,5 +104,9 @@ public class EarlierApplicationTests
         Assert.Contains(site.Output, l => l.EndsWith("uploads/t1.txt stored (2 bytes)"));
         Assert.Contains(site.Output, l => l.EndsWith("uploads/t2.txt stored (1 bytes)"));
         Assert.Equal("Null", Fill("test111.aspx").Click("Submit").Text("lblResult"));
+
+        page = Fill("test111.aspx").Set("txtChineseName", "").Click("Submit", ("fileAttachment", "t3.txt", new byte[] { 4 }));
+        Assert.Contains("application_show_error();", page.Html);
+        Assert.DoesNotContain(site.Output, l => l.EndsWith("uploads/t3.txt stored (1 bytes)"));
     }
 }
