@@ -234,7 +234,7 @@ namespace ObteVel
             // rfv_txtEmail.
             if (txtEmail.Value != "")
             {
-                string x_email = txtEmail.Value.ToString();
+                string x_email = txtEmail.Value;
                 System.Text.RegularExpressions.Regex regEx = new System.Text.RegularExpressions.Regex(@"^[\w!#$%&'*+\-/=?\^_`{|}~]+(\.[\w!#$%&'*+\-/=?\^_`{|}~]+)*@((([\-\w]+\.)+[a-zA-Z]{2,})|(([0-9]{1,3}\.){3}[0-9]{1,3}))$");
                 System.Text.RegularExpressions.Match m = regEx.Match(x_email);
                 if (!m.Success)

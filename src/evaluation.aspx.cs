@@ -38,11 +38,11 @@ namespace ObteVel
 
                 List<CaseInfo> checkCaseInfo = proxy.CheckCaseInfo(caseId).ToList();
 
-                if (checkCaseInfo[0].Status.ToString() == "success")
+                if (checkCaseInfo[0].Status == "success")
                 {
                     txtDate.Value = DateTime.Now.ToString("dd/MM/yyyy");
                     txtCase.Value = caseId;
-                    hfGuid.Value = checkCaseInfo[0].Guid.ToString();
+                    hfGuid.Value = checkCaseInfo[0].Guid;
                 }
                 else
                 {

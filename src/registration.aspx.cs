@@ -115,11 +115,11 @@ namespace ObteVel
             string guid = hfOwner.Value;
             string cusName = txtCustomer.Value;
             string cusMobile = txtMobile.Value;
-            string cusTel1 = "";
-            string cusTel2 = "";
-            string cusTel3 = "";
-            string cusFax1 = "";
-            string cusFax2 = "";
+            string cusCountry = "";
+            string cusPostcode = "";
+            string cusProvince = "";
+            string cusDistrict1 = "";
+            string cusDistrict2 = "";
             string cusAddress1 = txtAddress1.Value;
             string cusAddress2 = txtAddress2.Value;
             string cusAddress3 = txtAddress3.Value;
@@ -148,7 +148,7 @@ namespace ObteVel
             }
 
             WelranoWcfServiceClient proxy = new WelranoWcfServiceClient();
-            string checkRegistrationResult = proxy.CreateRegistration(guid, cusName, cusMobile, cusTel1, cusTel2, cusTel3, cusFax1, cusFax2, cusAddress1, cusAddress2, cusAddress3, cusEmail, cusWechat, cusFacebook, prodCategory, prodBrand, prodModel, prodColor, prodSerial, prodDealerCode, prodOrderRef, prodPurchaseDate, addressCountry, addressProvince, addressDistrict, isPromotion);
+            string checkRegistrationResult = proxy.CreateRegistration(guid, cusName, cusMobile, cusCountry, cusPostcode, cusProvince, cusDistrict1, cusDistrict2, cusAddress1, cusAddress2, cusAddress3, cusEmail, cusWechat, cusFacebook, prodCategory, prodBrand, prodModel, prodColor, prodSerial, prodDealerCode, prodOrderRef, prodPurchaseDate, addressCountry, addressProvince, addressDistrict, isPromotion);
             if (checkRegistrationResult != "success")
             {
                 switch (checkRegistrationResult)

@@ -149,8 +149,7 @@ namespace ObteVel.sc
                 //Upload Attachments
                 if (result[0].Result != "success")
                 {
-                    String hey = result[0].Result;
-                    switch (hey)
+                    switch (result[0].Result)
                     {
                         case "error01":
                             lblError.Text = "申請失敗 (重覆报名)";
@@ -166,7 +165,7 @@ namespace ObteVel.sc
                 {
                     lblResult.Text = "申請成功</br>";
                     String leadguid = result[0].CampaignLeadGuid;
-                    if (leadguid != "00000000-0000-0000-0000-000000000000")
+                    if (leadguid != EmptyGuid)
                     {
                         var postedFile = fileAttachment.PostedFile;
                         var files = Request.Files;

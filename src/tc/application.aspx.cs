@@ -581,7 +581,7 @@ namespace ObteVel.tc
                                 // size. Names are HTML-encoded because they come from the client
                                 // and are written into a label.
                                 lblResult.Text = "";
-                                string result2 = "";
+                                string failedUploads = "";
                                 for (int i = 0; i < uploadFiles.Count; i++)
                                 {
                                     HttpPostedFile file = uploadFiles[i];
@@ -594,10 +594,10 @@ namespace ObteVel.tc
                                     bool uploadSuccess = UploadFile(file, new Guid(campaignLeadGuid));
 
                                     if (!uploadSuccess)
-                                        result2 += HttpUtility.HtmlEncode(file.FileName) + " " + file.ContentLength + " ";
+                                        failedUploads += HttpUtility.HtmlEncode(file.FileName) + " " + file.ContentLength + " ";
                                 }
 
-                                lblResult.Text += result2;
+                                lblResult.Text += failedUploads;
                             }
                         }
 
