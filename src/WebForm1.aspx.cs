@@ -121,8 +121,8 @@ namespace ObteVel
         }
 
         /// <summary>
-        /// Binds the same song list to all three song lists, and reloads the terms because
-        /// Page_Load hid them on this postback.
+        /// Binds the same song list to all three song lists, and reloads the terms for the chosen
+        /// campaign.
         /// </summary>
         protected void ddlGroup_SelectedIndexChange(object sender, EventArgs e)
         {
@@ -186,8 +186,8 @@ namespace ObteVel
             // LBL
             string _tandc = "";
             string campaignValue = ddlCampaign.SelectedValue;
-            // The terms are fetched again because Page_Load hides them on every postback; with no
-            // campaign they are cleared.
+            // The terms are fetched again for the chosen campaign; with no campaign they are
+            // cleared.
             if (!string.IsNullOrEmpty(campaignValue) && campaignValue != "-1")
             {
                 ServiceReference.WelranoWcfServiceClient wcf_client = new ServiceReference.WelranoWcfServiceClient();

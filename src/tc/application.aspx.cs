@@ -150,8 +150,8 @@ namespace ObteVel.tc
         }
 
         /// <summary>
-        /// Fires when the event type changes. Every list below it in the chain is cleared and
-        /// disabled before the event list is reloaded. This stops a group or piece from an earlier
+        /// Fires when the campaign type changes. Every list below it in the chain is cleared and
+        /// disabled before the campaign list is reloaded. This stops a group or song from an earlier
         /// type from staying selected.
         /// </summary>
         protected void ddlCampaignType_SelectedIndexChange(object sender, EventArgs e) {
@@ -205,8 +205,8 @@ namespace ObteVel.tc
         }
 
         /// <summary>
-        /// Fires when the event changes. The groups and the terms text are loaded only for a real
-        /// event, not for the "-1" placeholder. The piece lists are always cleared.
+        /// Fires when the campaign changes. The groups and the terms text are loaded only for a real
+        /// campaign, not for the "-1" placeholder. The song lists are always cleared.
         /// </summary>
         protected void ddlCampaign_SelectedIndexChange(object sender, EventArgs e) {
             // initialize
@@ -252,7 +252,7 @@ namespace ObteVel.tc
                 ddlGroup.Items[0].Attributes.Add("selected", "selected");
                 ddlGroup.Items[0].Attributes.Add("disabled", "disabled");
 
-                // Terms come from the back office for the chosen event. The hidden field holds a
+                // Terms come from the back office for the chosen campaign. The hidden field holds a
                 // copy of the same text, so it is posted back with the form. An empty string hides
                 // the terms block.
                 string termsAndConditions = client.GetTermsAndConditions(selectedValue);
@@ -280,8 +280,8 @@ namespace ObteVel.tc
         }
 
         /// <summary>
-        /// Fires when the group changes. The same piece list is bound to all ten piece lists, so
-        /// one piece can be chosen in more than one slot. The terms are read again here because of
+        /// Fires when the group changes. The same song list is bound to all ten song lists, so
+        /// one song can be chosen in more than one slot. The terms are read again here because of
         /// a repeat of the check in ddlCampaign_SelectedIndexChange.
         /// </summary>
         protected void ddlGroup_SelectedIndexChange(object sender, EventArgs e)
